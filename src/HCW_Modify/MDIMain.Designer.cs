@@ -364,6 +364,7 @@ namespace HCW_Modify
 			this.displayPixelsChangedMenuItem.Checked = true;
 			this.displayPixelsChangedMenuItem.Index = 1;
 			this.displayPixelsChangedMenuItem.Text = "Display Pixels Changed";
+			this.displayPixelsChangedMenuItem.Click += new System.EventHandler(this.displayPixelsChangedMenuItem_Click);
 			// 
 			// toolsMenu
 			// 
@@ -487,7 +488,6 @@ namespace HCW_Modify
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.AutoSize = true;
 			this.ClientSize = new System.Drawing.Size(658, 429);
 			this.Controls.Add(this.statusStrip);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
