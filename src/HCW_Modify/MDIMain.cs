@@ -560,7 +560,7 @@ namespace HCW_Modify
 			current_file_name      = filename;
 			// Runs before the file is checked, so the directory is kept even when the file is
 			// missing.
-			current_directory      = Path.GetFullPath(current_file_name);
+			current_directory      = Path.GetDirectoryName(Path.GetFullPath(current_file_name));
 			if(!File.Exists(current_file_name)) return; // Return for missing files.
 			Cursor.Current         = Cursors.WaitCursor;
 
