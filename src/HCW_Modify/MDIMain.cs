@@ -1471,7 +1471,13 @@ namespace HCW_Modify
 
 		private void StatusBarMenuItem_Click(object sender, EventArgs e)
 		{
+			statusBarMenuItem.Checked = !statusBarMenuItem.Checked;
 			statusStrip.Visible = statusBarMenuItem.Checked;
+		}
+
+		private void displayPixelsChangedMenuItem_Click(object sender, EventArgs e)
+		{
+			displayPixelsChangedMenuItem.Checked = !displayPixelsChangedMenuItem.Checked;
 		}
 
 		private void colorPickerMenuItem_Click(object sender, EventArgs e)
