@@ -1,0 +1,41 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace HCW_Modify.Forms {
+    /// <summary>
+    /// Asks for one whole number held to Minimum..Maximum; OK returns it in Start, Cancel leaves
+    /// Start as it was.
+    /// </summary>
+    public partial class InputInt : Form {
+        public int Start;
+
+        public InputInt() {
+            InitializeComponent();
+            Font = SystemFonts.MessageBoxFont;
+        }
+
+        public string Prompt {
+            get { return promptLabel.Text; }
+            set { promptLabel.Text = value; }
+        }
+
+        public int Minimum {
+            get { return (int)valueUpDown.Minimum; }
+            set { valueUpDown.Minimum = value; }
+        }
+
+        public int Maximum {
+            get { return (int)valueUpDown.Maximum; }
+            set { valueUpDown.Maximum = value; }
+        }
+
+        private void InputInt_Load(object sender, EventArgs e) {
+            valueUpDown.Value = Start;
+        }
+
+        private void okButton_Click(object sender, EventArgs e) {
+            Start = (int)valueUpDown.Value;
+        }
+    }
+}
