@@ -13,7 +13,7 @@ namespace XImage_Class
     {
         private GCHandle _handle;   // pins _pixels
         private Bitmap _bitmap;            // bitmap sharing the pixel buffer
-        private int[] _pixels;            // 32bpp ARGB pixels
+        private int[] _pixels;            // 32bpp ARGB pixels, opaque
 
         private int _width;     // width
         private int _height;    // height
@@ -94,10 +94,7 @@ namespace XImage_Class
                 return;
             }
 
-            _width = width;
-            _height = height;
-
-            if (_width == 0)
+            if (width == 0)
             {
                 Dispose();
                 return;
@@ -115,8 +112,13 @@ namespace XImage_Class
                 _handle = GCHandle.Alloc(_pixels, GCHandleType.Pinned);
                 _pointer = Marshal.UnsafeAddrOfPinnedArrayElement(_pixels, 0);
             }
-            // Bitmap shares the pinned pixel buffer
-            _bitmap = new Bitmap(width, height, Width * 4, PixelFormat.Format32bppArgb, _pointer);
+            // Set after the grow, since Dispose clears the size.
+            _width = width;
+            _height = height;
+            // Bitmap shares the pinned pixel buffer. It is premultiplied ARGB, which Mono draws
+            // straight from the array; every pixel is opaque, where both formats hold the same
+            // bytes.
+            _bitmap = new Bitmap(width, height, Width * 4, PixelFormat.Format32bppPArgb, _pointer);
         }
 
         // Release bitmap and pinned buffer
