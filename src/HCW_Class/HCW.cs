@@ -141,9 +141,9 @@ namespace HCW_Class
             {
                 int oldWhite = _white;
                 _white = Restrict(value);
-                // Compares against the unclamped value, so the chroma adjustment runs whenever the
-                // input was clamped or the stored white changes.
-                if (_white != value)
+                // Scales chroma by the same factor as white, turned round towards 255, whenever the
+                // stored white changes. When the old white is 255, chroma takes the new white.
+                if (_white != oldWhite)
                 {
                     if (255 == oldWhite)
                     {

@@ -314,16 +314,15 @@ namespace HCW_Modify.Forms
 
         private void radioButtonC_CheckedChanged(object sender, EventArgs e)
         {
-            this.mdiMain.transform_White = false;
+            this.mdiMain.transform_White = !this.radioButtonC.Checked;
             this.UpdateSelectionFields();
         }
 
         private void radioButtonW_CheckedChanged(object sender, EventArgs e)
         {
-            // Unchecking the chroma button here keeps the two modes exclusive; its own handler
-            // then also runs and sets the mode flag.
-            this.radioButtonC.Checked = false;
-            this.mdiMain.transform_White = true;
+            // Both buttons sit in one container and are exclusive; each handler sets the mode
+            // from its own button, so the order of the two events does not matter.
+            this.mdiMain.transform_White = this.radioButtonW.Checked;
             this.UpdateSelectionFields();
         }
     } // End of class Transform.
