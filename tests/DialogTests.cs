@@ -69,7 +69,6 @@ namespace HCW_Modify.Tests
                     Ui.Color(900, 150, 0)(picker);
                 });
                 ui.Click("TransformMenuItem_Click");
-                Console.WriteLine(string.Join("\n", ui.Seen)); Console.WriteLine(string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.Text + f.Visible + f.Modal)));
                 Assert.Equal("A: 255 H: 0600 C: 200 W: 100", current);
                 Assert.Equal("A: 255 H: 0900 C: 150 W: 000", target);
                 Assert.False(whiteEnabled);
