@@ -31,7 +31,7 @@ namespace HCW_Modify.Forms
             this.GenerateButton.Location = new System.Drawing.Point(71, 8);
             this.GenerateButton.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.GenerateButton.Name = "GenerateButton";
-            this.GenerateButton.Size = new System.Drawing.Size(123, 16);
+            this.GenerateButton.Size = new System.Drawing.Size(153, 24);
             this.GenerateButton.TabIndex = 0;
             this.GenerateButton.Text = "Generate Gradient";
             this.GenerateButton.UseVisualStyleBackColor = true;
@@ -40,10 +40,10 @@ namespace HCW_Modify.Forms
             // UpperLeftButton
             // 
             this.UpperLeftButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.UpperLeftButton.Location = new System.Drawing.Point(7, 28);
+            this.UpperLeftButton.Location = new System.Drawing.Point(7, 36);
             this.UpperLeftButton.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.UpperLeftButton.Name = "UpperLeftButton";
-            this.UpperLeftButton.Size = new System.Drawing.Size(123, 16);
+            this.UpperLeftButton.Size = new System.Drawing.Size(153, 24);
             this.UpperLeftButton.TabIndex = 1;
             this.UpperLeftButton.Text = "Upper Left";
             this.UpperLeftButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -54,7 +54,7 @@ namespace HCW_Modify.Forms
             // UpperLeftLabel
             // 
             this.UpperLeftLabel.AutoSize = true;
-            this.UpperLeftLabel.Location = new System.Drawing.Point(134, 30);
+            this.UpperLeftLabel.Location = new System.Drawing.Point(164, 40);
             this.UpperLeftLabel.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.UpperLeftLabel.Name = "UpperLeftLabel";
             this.UpperLeftLabel.Size = new System.Drawing.Size(160, 13);
@@ -64,10 +64,10 @@ namespace HCW_Modify.Forms
             // LowerLeftButton
             // 
             this.LowerLeftButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LowerLeftButton.Location = new System.Drawing.Point(7, 48);
+            this.LowerLeftButton.Location = new System.Drawing.Point(7, 64);
             this.LowerLeftButton.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.LowerLeftButton.Name = "LowerLeftButton";
-            this.LowerLeftButton.Size = new System.Drawing.Size(123, 16);
+            this.LowerLeftButton.Size = new System.Drawing.Size(153, 24);
             this.LowerLeftButton.TabIndex = 3;
             this.LowerLeftButton.Text = "Lower Left";
             this.LowerLeftButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -78,7 +78,7 @@ namespace HCW_Modify.Forms
             // LowerLeftLabel
             // 
             this.LowerLeftLabel.AutoSize = true;
-            this.LowerLeftLabel.Location = new System.Drawing.Point(134, 50);
+            this.LowerLeftLabel.Location = new System.Drawing.Point(164, 68);
             this.LowerLeftLabel.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.LowerLeftLabel.Name = "LowerLeftLabel";
             this.LowerLeftLabel.Size = new System.Drawing.Size(160, 13);
@@ -88,10 +88,10 @@ namespace HCW_Modify.Forms
             // UpperRightButton
             // 
             this.UpperRightButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.UpperRightButton.Location = new System.Drawing.Point(7, 68);
+            this.UpperRightButton.Location = new System.Drawing.Point(7, 92);
             this.UpperRightButton.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.UpperRightButton.Name = "UpperRightButton";
-            this.UpperRightButton.Size = new System.Drawing.Size(123, 16);
+            this.UpperRightButton.Size = new System.Drawing.Size(153, 24);
             this.UpperRightButton.TabIndex = 5;
             this.UpperRightButton.Text = "Upper Right";
             this.UpperRightButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -102,7 +102,7 @@ namespace HCW_Modify.Forms
             // UpperRightLabel
             // 
             this.UpperRightLabel.AutoSize = true;
-            this.UpperRightLabel.Location = new System.Drawing.Point(134, 70);
+            this.UpperRightLabel.Location = new System.Drawing.Point(164, 96);
             this.UpperRightLabel.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.UpperRightLabel.Name = "UpperRightLabel";
             this.UpperRightLabel.Size = new System.Drawing.Size(160, 13);
@@ -112,10 +112,10 @@ namespace HCW_Modify.Forms
             // LowerRightButton
             // 
             this.LowerRightButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LowerRightButton.Location = new System.Drawing.Point(7, 88);
+            this.LowerRightButton.Location = new System.Drawing.Point(7, 120);
             this.LowerRightButton.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.LowerRightButton.Name = "LowerRightButton";
-            this.LowerRightButton.Size = new System.Drawing.Size(123, 16);
+            this.LowerRightButton.Size = new System.Drawing.Size(153, 24);
             this.LowerRightButton.TabIndex = 7;
             this.LowerRightButton.Text = "Lower Right";
             this.LowerRightButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -126,7 +126,7 @@ namespace HCW_Modify.Forms
             // LowerRightLabel
             // 
             this.LowerRightLabel.AutoSize = true;
-            this.LowerRightLabel.Location = new System.Drawing.Point(134, 90);
+            this.LowerRightLabel.Location = new System.Drawing.Point(164, 124);
             this.LowerRightLabel.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.LowerRightLabel.Name = "LowerRightLabel";
             this.LowerRightLabel.Size = new System.Drawing.Size(160, 13);
@@ -138,7 +138,7 @@ namespace HCW_Modify.Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoSize = true;
-            this.ClientSize = new System.Drawing.Size(297, 110);
+            this.ClientSize = new System.Drawing.Size(330, 150);
             this.Controls.Add(this.UpperLeftLabel);
             this.Controls.Add(this.UpperLeftButton);
             this.Controls.Add(this.LowerLeftLabel);
