@@ -10,13 +10,6 @@ namespace HCW_Modify.Tests
 {
     public class DialogTests
     {
-        static void ClickImage(Ui ui, int x, int y)
-        {
-            typeof(Blank_Form).GetMethod("Blank_Form_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(ui.Main.modified_form, new object[] { ui.Main.modified_form, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void FillGradientFillsClickedArea()
         {
@@ -29,7 +22,7 @@ namespace HCW_Modify.Tests
                 ui.Image(pixels);
                 ui.Click("fillGradientMenuItem_Click");
                 ui.Answer(Ui.Color(1200, 200, 50), Ui.Number(200), Ui.Number(100));
-                ClickImage(ui, 8, 4);
+                Ui.ClickImage(ui.Main.modified_form, 8, 4);
                 Assert.Equal(new HCW(1200, 200, 50).RGB().ToArgb(), ui.Pixel(5, 4).ToArgb());
                 for (int x = 0; x < 20; x++)
                     for (int y = 0; y < 10; y++)
@@ -158,7 +151,7 @@ namespace HCW_Modify.Tests
             ui.Image(Ui.Fill(200, 200, Color.White));
             ui.Click("textMenuItem_Click");
             ui.Answer(Ui.Color(2400, 255, 0), answer);
-            ClickImage(ui, 50, 120);
+            Ui.ClickImage(ui.Main.modified_form, 50, 120);
         }
 
         [Fact]

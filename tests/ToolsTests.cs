@@ -96,13 +96,6 @@ namespace HCW_Modify.Tests
             }
         }
 
-        static void ClickImage(Form form, int x, int y)
-        {
-            typeof(Blank_Form).GetMethod("Blank_Form_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(form, new object[] { form, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void ClickOnWorkingImagePicksPixelColor()
         {
@@ -110,12 +103,12 @@ namespace HCW_Modify.Tests
             {
                 ui.Call("FileOpen", Ui.Png(TwoHues()));
                 ui.Answer(form => Ui.Press(form, "OK"));
-                ClickImage(ui.Main.modified_form, 3, 0);
+                Ui.ClickImage(ui.Main.modified_form, 3, 0);
                 Assert.Equal("A: 255 H: 1200 C: 100 W: 050", ui.Main.current_color.ToString());
 
                 HCW before = ui.Main.current_color;
-                ClickImage(ui.Main.modified_form, 4, 0);
-                ClickImage(ui.Main.original_form, 0, 0);
+                Ui.ClickImage(ui.Main.modified_form, 4, 0);
+                Ui.ClickImage(ui.Main.original_form, 0, 0);
                 Assert.Single(ui.Seen);
                 Assert.Same(before, ui.Main.current_color);
             }

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using HCW_Modify;
+using HCW_Modify.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -103,6 +104,14 @@ namespace HCW_Modify.Tests
                 Find<NumericUpDown>(form, "WhiteUpDown").Value = white;
                 Press(form, "OK");
             };
+        }
+
+        // A click on an image window, as Blank_Form receives it.
+        public static void ClickImage(Form form, int x, int y)
+        {
+            typeof(Blank_Form).GetMethod("Blank_Form_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            Application.DoEvents();
         }
 
         public void Click(string handler)
