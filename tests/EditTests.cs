@@ -1,6 +1,4 @@
-using System;
 using System.Drawing;
-using HCW_Class;
 using Xunit;
 
 namespace HCW_Modify.Tests

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using HCW_Class;
 using Xunit;
 
 namespace HCW_Modify.Tests

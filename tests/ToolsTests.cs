@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using HCW_Class;
-using HCW_Modify.Forms;
 using Xunit;
 
 namespace HCW_Modify.Tests

@@ -109,7 +109,7 @@ namespace HCW_Modify.Tests
         // A click on an image window, as Blank_Form receives it.
         public static void ClickImage(Form form, int x, int y)
         {
-            typeof(Blank_Form).GetMethod("Blank_Form_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            typeof(Blank_Form).GetMethod("Blank_Form_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form, new object[] { form, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
             Application.DoEvents();
         }

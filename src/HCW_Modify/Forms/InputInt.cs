@@ -16,17 +16,14 @@ namespace HCW_Modify.Forms {
         }
 
         public string Prompt {
-            get { return promptLabel.Text; }
             set { promptLabel.Text = value; }
         }
 
         public int Minimum {
-            get { return (int)valueUpDown.Minimum; }
             set { valueUpDown.Minimum = value; }
         }
 
         public int Maximum {
-            get { return (int)valueUpDown.Maximum; }
             set { valueUpDown.Maximum = value; }
         }
 
