@@ -117,6 +117,25 @@ namespace HCW_Modify.Tests
         }
 
         [Fact]
+        public void TransformReopensInHeldMode()
+        {
+            using (Ui ui = new Ui())
+            {
+                Transform(ui, true);
+                ui.Image(new Color[,] { { Color.FromArgb(200, 100, 50) } });
+                bool whiteChecked = false;
+                ui.Answer(form =>
+                {
+                    whiteChecked = Ui.Find<RadioButton>(form, "radioButtonW").Checked;
+                    Ui.Press(form, "Perform Transform");
+                });
+                ui.Click("TransformMenuItem_Click");
+                Assert.True(whiteChecked);
+                Assert.Equal(Color.FromArgb(194, 81, 25).ToArgb(), ui.Pixel(0, 0).ToArgb());
+            }
+        }
+
+        [Fact]
         public void GenerateGradientPaintsBetweenCornerColors()
         {
             using (Ui ui = new Ui())

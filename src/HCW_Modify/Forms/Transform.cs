@@ -21,6 +21,7 @@ namespace HCW_Modify.Forms
             // The dialog reaches all colours and the image through its owner, so it must be shown
             // with an MDIMain as owner before Load runs.
             this.mdiMain = (MDIMain)(this.Owner);
+            this.radioButtonW.Checked = this.mdiMain.transform_White;
             this.UpdateSelectionFields();
         }
 
