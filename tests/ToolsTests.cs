@@ -71,9 +71,22 @@ namespace HCW_Modify.Tests
         {
             using (Ui ui = new Ui())
             {
+                float shown = 0, needed = 1, gap = 0;
+                ui.Answer(form =>
+                {
+                    TextBox text = Ui.Find<TextBox>(form, "textMessage");
+                    shown = text.Height;
+                    gap = Ui.Find<Button>(form, "button1").Top - text.Bottom;
+                    using (Graphics graphics = text.CreateGraphics())
+                        needed = graphics.MeasureString(text.Text, text.Font, text.Width).Height;
+                    form.Close();
+                });
                 ui.Click("memoryUsedMenuItem_Click");
                 Assert.Contains("Memory used", ui.Seen.Single());
                 Assert.Contains(" bytes", ui.Seen.Single());
+                Assert.Contains(" change", ui.Seen.Single());
+                Assert.True(shown >= needed, shown + " < " + needed);
+                Assert.True(gap >= 0, "text runs under the button by " + -gap);
             }
         }
 

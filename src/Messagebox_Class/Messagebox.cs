@@ -195,8 +195,12 @@ namespace Messagebox_Class {
                         break;
                 }
 
-                // graphics to cauculate text size
-                Graphics graphics = form.CreateGraphics();
+                // graphics to cauculate text size. Making the text box's handle here, before the
+                // sizing, keeps Mono from resetting the box to its last set height when the form
+                // is shown. The box starts one line tall, as designed; Mono's autoscaling leaves
+                // it taller.
+                Graphics graphics = form.textMessage.CreateGraphics();
+                form.textMessage.Height = form.textMessage.PreferredHeight;
                 // The text is measured wrapped to the current box width, so only the height can
                 // grow past the designer size.
                 System.Drawing.SizeF strsize = graphics.MeasureString(text, form.textMessage.Font, form.textMessage.Width);
