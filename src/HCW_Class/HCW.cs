@@ -367,7 +367,7 @@ namespace HCW_Class
             }
             hcw.iHCW(Hue, Chroma, 0);
             rgb = hcw.RGB();
-            for (int x = 17; x < 32; x++)
+            for (int x = 17; x < 33; x++)
             {
                 for (int y = 0; y < image.Height; y++)
                 {
@@ -376,7 +376,7 @@ namespace HCW_Class
             }
             hcw.iHCW(Hue, Chroma, White);
             rgb = hcw.RGB();
-            for (int x = 33; x <49; x++)
+            for (int x = 34; x <50; x++)
             {
                 for (int y = 0; y < image.Height; y++)
                 {
