@@ -147,9 +147,9 @@ namespace HCW_Modify.Tests
                 ui.Answer(Ui.Number(16), Ui.Number(1));
                 ui.Click("gradientSmoothMenuItem_Click");
                 Assert.Equal(Color.FromArgb(112, 100, 100).ToArgb(), ui.Pixel(1, 1).ToArgb());
-                Assert.Equal(Color.FromArgb(102, 100, 100).ToArgb(), ui.Pixel(0, 0).ToArgb());
+                Assert.Equal(Color.FromArgb(101, 100, 100).ToArgb(), ui.Pixel(0, 0).ToArgb());
                 Assert.Equal(Color.FromArgb(101, 100, 100).ToArgb(), ui.Pixel(1, 0).ToArgb());
-                Assert.Equal(Grey(100).ToArgb(), ui.Pixel(2, 0).ToArgb());
+                Assert.Equal(Color.FromArgb(101, 100, 100).ToArgb(), ui.Pixel(2, 0).ToArgb());
                 Assert.Equal("Gradient smooth passes 1", ui.Main.modified_form.Text);
             }
         }

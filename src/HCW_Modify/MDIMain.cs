@@ -564,7 +564,8 @@ namespace HCW_Modify
 			if(!File.Exists(current_file_name)) return; // Return for missing files.
 			Cursor.Current         = Cursors.WaitCursor;
 
-			original_image         = new Bitmap(current_file_name);
+			// A copy, so the file is not held open and can be saved over.
+			using (Bitmap file = new Bitmap(current_file_name)) original_image = new Bitmap(file);
 			current_image.AllocateBitmap(original_image);
 			toolStripStatusLabel.Text = current_file_name;
 
@@ -1001,7 +1002,7 @@ namespace HCW_Modify
 						Smooth(black_noise, current_image, x, y, 0, 1); // Vertical
 						
 						// Diagonal Tilt
-						Smooth(black_noise, current_image, x, y, -1, -1);
+						Smooth(black_noise, current_image, x, y, -1, 1);
 					}
 			}
             
