@@ -115,6 +115,8 @@ namespace XImage_Class
             // Set after the grow, since Dispose clears the size.
             _width = width;
             _height = height;
+            // A reused buffer still has the old size's Bitmap, which is released first.
+            if (_bitmap != null) _bitmap.Dispose();
             // Bitmap shares the pinned pixel buffer. It is premultiplied ARGB, which Mono draws
             // straight from the array; every pixel is opaque, where both formats hold the same
             // bytes.
