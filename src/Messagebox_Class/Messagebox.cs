@@ -204,6 +204,7 @@ namespace Messagebox_Class {
                 // The text is measured wrapped to the current box width, so only the height can
                 // grow past the designer size.
                 System.Drawing.SizeF strsize = graphics.MeasureString(text, form.textMessage.Font, form.textMessage.Width);
+                graphics.Dispose();
 
                 // calcurate new width of the form 
                 int width = (int)strsize.Width + 10;
@@ -243,7 +244,7 @@ namespace Messagebox_Class {
                 }
 
                 // Show messagebox
-                return form.ShowDialog();
+                using (form) return form.ShowDialog();
             }
 
             /// <summary>
