@@ -46,15 +46,15 @@ namespace XImage_Class
         {
             // The constructors reset the pointer before allocating, so a failed first allocation
             // never leaves a stale address.
-            _pointer = (IntPtr)0;   // optional IntPtr.Zero
+            _pointer = IntPtr.Zero;
             AllocateBitmap(x, y);
         }
         // In c# nint is native int, and native int is considered a unmanaged type
-        private nint _pointer;  // intptr->nint
+        private nint _pointer;
 
         public unsafe XImage(Bitmap bitmap)
         {
-            _pointer = (IntPtr)0;
+            _pointer = IntPtr.Zero;
             AllocateBitmap(bitmap);
         }
 
@@ -132,7 +132,7 @@ namespace XImage_Class
                 // exists. This holds because every pin is followed by creating a Bitmap.
                 _handle.Free();
                 _bitmap.Dispose();
-                _pointer = (IntPtr)0;
+                _pointer = IntPtr.Zero;
                 _bitmap = null;
                 _pixels = null;
                 _width = 0;
