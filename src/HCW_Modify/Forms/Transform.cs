@@ -31,7 +31,7 @@ namespace HCW_Modify.Forms
             int hue_delta;
 
             int swapper;
-            int range_digits;
+            int hue_tdelta;
             int horizontal_sel;
             int vertical_sel;
             int s_hue_lower;
@@ -73,9 +73,9 @@ namespace HCW_Modify.Forms
             // scales an offset by target width over source width, e.g. 201 source steps onto 101
             // target steps halves each offset.
             if (t_hue_upper < t_hue_lower)
-                range_digits = 3601 + t_hue_upper - t_hue_lower;
+                hue_tdelta = 3601 + t_hue_upper - t_hue_lower;
             else
-                range_digits = 1 + t_hue_upper - t_hue_lower;
+                hue_tdelta = 1 + t_hue_upper - t_hue_lower;
 
             // chroma range
             s_chroma_lower = this.mdiMain.sLower_color.Chroma;
@@ -159,7 +159,7 @@ namespace HCW_Modify.Forms
                                         / chroma_delta + t_chroma_lower;
 
                         // adjust H
-                        c.Hue = (((c.Hue - s_hue_lower + 3600) % 3600) * range_digits)
+                        c.Hue = (((c.Hue - s_hue_lower + 3600) % 3600) * hue_tdelta)
                                 / hue_delta + t_hue_lower;
 
                         // Counts only pixels that passed every range test, not every pixel
