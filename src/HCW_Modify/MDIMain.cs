@@ -176,7 +176,7 @@ namespace HCW_Modify
 				range = width * 6;							// hue - big boxes
 				// White falls as the ring widens, so ring 1 is nearly white and ring 255 reaches
 				// White 0.
-				hcw.White = (byte)(255 - width);			// white
+				hcw.White = 255 - width;					// white
 				for (step = 0; step < 6; step++)			// chromoball - little boxes
 				{
 					top = step * width;
@@ -185,7 +185,7 @@ namespace HCW_Modify
 						// Adds the hue into tenths of a degree over the whole ring; with width 1
 						// and range 6 each of the six steps gets its own hue, e.g. step 2 gives 1
 						// + 3600 * 2 / 6 = 1201.
-						hcw.Hue = (short)(1 + (( 360 * 10 * (white + top)) / range));
+						hcw.Hue = 1 + (( 360 * 10 * (white + top)) / range);
 						color = hcw.RGB();						// black to color to white
 						switch (step)
 						{
@@ -264,13 +264,13 @@ namespace HCW_Modify
 			{
 				range = width * 6;							// hue - big boxes
 				// Chroma grows with the ring, from 1 at the center to 255 at the outer ring.
-				hcw.Chroma = (byte)width;
+				hcw.Chroma = width;
 				for (step = 0; step < 6; step++)			// chromoball - little boxes
 				{
 					top = step * width;						// start of layer
 					for (chroma = 0; chroma < width; chroma++)
 					{
-						hcw.Hue = (short)(1 + (( 360 * 10 * (chroma + top)) / range));
+						hcw.Hue = 1 + (( 360 * 10 * (chroma + top)) / range);
 						color = hcw.RGB();						// black to color to white
 
 						// using flat face (-3/10) isometric
@@ -429,8 +429,8 @@ namespace HCW_Modify
 					for (j = 0; j < i; j++)
 					{
 						hcw.Hue = 600 + ( 360 * 10 * (j + start) + rx) / range;
-						hcw.White = (byte)(255 - i);
-						int w = (byte)(255 - i);
+						hcw.White = 255 - i;
+						int w = 255 - i;
 						// Hues that fall on a multiple of 3 degrees get White rounded up to a
 						// multiple of 64, which draws the spokes.
 						if (0 == hcw.Hue % 30) w = ((w + 63) / 64) * 64;
@@ -548,10 +548,7 @@ namespace HCW_Modify
 			openFileDialog.FilterIndex    = Image_Encoders.Length + 1; // Index after those
 			if (DialogResult.OK != openFileDialog.ShowDialog(this)) return;
 
-			string final_answer = openFileDialog.FileName;
-			openFileDialog = null;
-
-			FileOpen(final_answer);
+			FileOpen(openFileDialog.FileName);
 		}
 
 		void FileOpen(string filename)
@@ -658,14 +655,12 @@ namespace HCW_Modify
         
 		private void whitenMenuItem_Click(object sender, EventArgs e)
 		{
-			HCW hcw = new HCW();
 			int x, y, white_noise;
 			white_noise = ReadInt("Background (White) noise removal level", 234, 244, 254);
 			ChangeImage("Whiten level " + white_noise);
 
 			// Loop for pixels changed from near noise to white.
-			int white;; long pixels;
-			Color color = Color.White; white = color.ToArgb();
+			int white = Color.White.ToArgb(); long pixels;
 			// Repeats full sweeps until a sweep changes nothing, so whiteness grows out from white
 			// pixels across connected noise.
 			pixels = 0; do
@@ -707,14 +702,12 @@ namespace HCW_Modify
 
 		private void blackenMenuItem_Click(object sender, EventArgs e)
 		{
-			HCW hcw = new HCW();
 			int x, y, black_noise;
 			black_noise = ReadInt("Background (Black) noise removal level", 16, 32, 64);
 			ChangeImage("Blacken level " + black_noise);
 
 			// Loop for pixels changed from near noise to black.
-			int black; long pixels;
-			Color color = Color.Black; black = color.ToArgb();
+			int black = Color.Black.ToArgb(); long pixels;
 			// As with Whiten, repeats until a sweep adds no black pixels.
 			pixels = 0; do
 			{
@@ -1618,7 +1611,7 @@ namespace HCW_Modify
 				if ((0 == height) && (0 < range[i]))
 					range[i] = 1;
 				else
-					range[i] = (int)height;
+					range[i] = height;
 			}
 
 			// Set the array outside to top of the histogram height.
@@ -1658,7 +1651,7 @@ namespace HCW_Modify
 					if (text.Contains("Select"))
 						hcw.Hue = x/2 + current_color.Hue - 180;
 					else
-						hcw.Hue = (short)(x * 5);
+						hcw.Hue = x * 5;
 				}
 
 				for (y = 0; y < range[x/2]; y++)
@@ -1770,8 +1763,7 @@ namespace HCW_Modify
 			input.Start = start;       
 			input.ShowDialog();
 			// The dialog returns its value in Start.
-			start = input.Start;
-			return start;
+			return input.Start;
 		}
 	}
 }
